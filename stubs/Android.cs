@@ -30,10 +30,10 @@ namespace Android.App {
 			var view = new Android.Views.View ();
 			string id = (string) root.Attribute (android + "id");
 			if (id != null)
-				view.Id = Android.Content.Res.Resources.IdOf ("Id", id.Substring (id.IndexOf ('/') + 1));
+				view.Id = Android.Content.Res.Resources.IdOf ("Id", id);
 			string background = (string) root.Attribute (android + "background");
 			if (background != null)
-				view.SetBackgroundDrawable (view.Resources.GetDrawable (Android.Content.Res.Resources.IdOf ("Drawable", background.Substring (background.IndexOf ('/') + 1))));
+				view.SetBackgroundDrawable (view.Resources.GetDrawable (Android.Content.Res.Resources.IdOf ("Drawable", background)));
 			ContentView = view;
 		}
 
@@ -97,8 +97,9 @@ namespace Android.Content.Res {
 		}
 
 		// The app's own generated Resource class stands for Android's resource table.
+		static readonly Type resource = typeof (Resources).Assembly.GetTypes ().First (t => t.Name == "Resource" && !t.IsNested);
+
 		static Type Kind (string kind){
-			Type resource = typeof (Resources).Assembly.GetTypes ().First (t => t.Name == "Resource" && !t.IsNested);
 			return resource.GetNestedType (kind);
 		}
 
@@ -109,7 +110,9 @@ namespace Android.Content.Res {
 			return field.Name;
 		}
 
-		internal static int IdOf (string kind, string name){
+		// A reference such as "@+id/MyLayout" or "@drawable/A1" names the resource after its '/'.
+		internal static int IdOf (string kind, string reference){
+			string name = reference.Substring (reference.IndexOf ('/') + 1);
 			FieldInfo field = Kind (kind).GetField (name, BindingFlags.Public | BindingFlags.Static);
 			if (field == null)
 				throw new ArgumentException ("No " + kind + " resource named " + name);
